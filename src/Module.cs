@@ -72,6 +72,10 @@ class Module
 
 		return result;
 	}
+	static void Main()
+	{
+		main();
+	}
 	public static void main()
 	{
 		randoom = new Random();

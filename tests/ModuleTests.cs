@@ -1,0 +1,16 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class ModuleTests
+{
+	[Fact]
+	public void MainPrintsTheFactorialsOfOneToTen()
+	{
+		StringWriter output = new StringWriter();
+		Console.SetOut(output);
+		Module.main();
+		Assert.Equal(new[] { "1", "2", "6", "24", "120", "720", "5040", "40320", "362880", "3628800" },
+			output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+	}
+}
