@@ -89,12 +89,11 @@ class Module
 		}
 	}
 	/// <summary>
-	/// Recursive factorial; 10! = 3628800 fits in int, but n of 13 or more overflows silently. n of
-	/// 0 or below never reaches the base case and recurses until the stack overflows.
+	/// Recursive factorial; 10! = 3628800 fits in int, but n of 13 or more overflows silently.
 	/// </summary>
 	public static int fakueltaet(int n)
 	{
-		if (n == 1)
+		if (n <= 1)
 			return 1;
 		return fakueltaet(n - 1) * n;
 	}

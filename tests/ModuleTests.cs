@@ -13,4 +13,10 @@ public class ModuleTests
 		Assert.Equal(new[] { "1", "2", "6", "24", "120", "720", "5040", "40320", "362880", "3628800" },
 			output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
 	}
+
+	[Fact]
+	public void FakueltaetOfZeroIsOne()
+	{
+		Assert.Equal(1, Module.fakueltaet(0));
+	}
 }
