@@ -42,10 +42,10 @@ class Module
 		bool parsed = false;
 		string input;
 		float result = 0;
-		// Loops until a line parses as a float; every parse failure just reads another line.
+		// Loops until a line parses as a float; every parse failure just reads another line, and the end of input throws.
 		do
 		{
-			input = Console.ReadLine();
+			input = Console.ReadLine() ?? throw new System.IO.EndOfStreamException();
 			try
 			{
 				result = float.Parse(input);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using Xunit;
 
 public class ModuleTests
@@ -18,5 +19,13 @@ public class ModuleTests
 	public void FakueltaetOfZeroIsOne()
 	{
 		Assert.Equal(1, Module.fakueltaet(0));
+	}
+
+	[Fact]
+	public void ReadrStopsAtTheEndOfInput()
+	{
+		Console.SetIn(new StringReader("x"));
+		Task read = Task.Run(() => Module.readr());
+		Assert.IsType<EndOfStreamException>(Assert.Throws<AggregateException>(() => read.Wait(5000)).InnerException);
 	}
 }
