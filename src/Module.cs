@@ -34,8 +34,7 @@ class Module
 	}
 	public static char readch()
 	{
-		char key = Console.ReadKey().KeyChar;
-		return key;
+		return Console.ReadKey().KeyChar;
 	}
 	public static float readr()
 	{
