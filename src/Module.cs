@@ -67,9 +67,7 @@ class Module
 	public static int random(int max)
 	{
 		// Returns 0 through max - 1; randoom must be set first, which main does.
-		int result = randoom.Next(0, max);
-
-		return result;
+		return randoom.Next(0, max);
 	}
 	static void Main()
 	{
